@@ -1,0 +1,10 @@
+using AutoMapper;
+
+namespace QuaviNia.XTime.AI;
+
+public class AIApplicationAutoMapperProfile : Profile
+{
+    public AIApplicationAutoMapperProfile()
+    {
+    }
+}
