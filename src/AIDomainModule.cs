@@ -1,0 +1,7 @@
+using Volo.Abp.Modularity;
+
+namespace QuaviNia.XTime.AI;
+
+public class AIDomainModule : AbpModule
+{
+}

@@ -1,0 +1,5 @@
+namespace QuaviNia.XTime.AI.Localization;
+
+public class AIResource
+{
+}

@@ -1,0 +1,9 @@
+using System;
+using System.Threading.Tasks;
+
+namespace QuaviNia.XTime.Site.Application;
+
+public interface IApplicationClientsPublicAppService
+{
+    Task<ApplicationClientDto?> GetAsync(Guid id);
+}
